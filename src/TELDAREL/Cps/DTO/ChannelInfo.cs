@@ -68,12 +68,12 @@ namespace Ralmevik.TELDAREL.Cps.DTO
             return MyConverter.StructureToByte(_si);
         }
         /// <summary>
-        /// The struct is a value type, so the clone's fields are independent of this instance, but
-        /// Name is not carried over and the clone's Name is null.
+        /// The struct is a value type, so the clone's fields are independent of this instance; Name
+        /// is carried over.
         /// </summary>
         public ChannelInfo DeepClone()
         {
-            return new ChannelInfo(_si);
+            return new ChannelInfo(_si) { Name = Name };
         }
 
         /// <summary>

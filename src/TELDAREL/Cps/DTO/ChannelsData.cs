@@ -18,11 +18,10 @@ namespace Ralmevik.TELDAREL.Cps.DTO
         /// </summary>
         public void SortIndex()
         {
-            // The byte counter wraps after 255, so a list of more than 256 channels would never
-            // leave this loop.
-            for (byte b = 0; b < ChannelList.Count; b++)
+            // Counted with an int, so more than 256 channels end the loop; their index wraps past 255.
+            for (int i = 0; i < ChannelList.Count; i++)
             {
-                ChannelList[b].ChanIndex = b;
+                ChannelList[i].ChanIndex = (byte)i;
             }
         }
         /// <summary>

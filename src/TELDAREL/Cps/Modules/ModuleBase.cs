@@ -48,16 +48,15 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         }
 
         /// <summary>
-        /// The lang argument is not read; both the caption and the panel are refreshed from
-        /// ModuleService.I18N.
+        /// Both the caption and the panel are refreshed from lang.
         /// </summary>
         public void ChangeLanguage(I18n lang)
         {
-            Caption = ModuleService.I18N.GetString(Name + ".Caption");
+            Caption = lang.GetString(Name + ".Caption");
             // The panel may not exist yet or may already be closed; only a live panel is told to
             // switch language.
             if (ModulePanel != null && !ModulePanel.IsDisposed)
-                ModulePanel.ChangeLanguage(ModuleService.I18N);
+                ModulePanel.ChangeLanguage(lang);
         }
 
         /// <summary>
