@@ -26,6 +26,8 @@ namespace Ralmevik.TELDAREL.Cps.UI
             if (Grid == null)
             {
                 Grid = new DataGridView { Dock = DockStyle.Fill };
+                // Under Mono the columns of a plain list come read-only.
+                Grid.ColumnAdded += (s, e) => e.Column.ReadOnly = false;
                 Controls.Add(Grid);
             }
             Grid.DataSource = null;
