@@ -40,9 +40,8 @@ namespace Ralmevik.TELDAREL.Cps.UI
             MainMenuStrip = menu;
 
             foreach (CpsModuleInfo info in App.Instance.ModulesInfo)
-                _file.Data.Header.ModulesInfo.Add(new HeaderModuleInfo { Index = info.Idx, Enable = true });
-            foreach (CpsModuleInfo info in App.Instance.ModulesInfo)
             {
+                _file.Data.Header.ModulesInfo.Add(new HeaderModuleInfo { Index = info.Idx, Enable = true });
                 IModule module = ModuleFactory.Create(info, _file);
                 if (module == null) continue;
                 module.BindData(_file.Data);
