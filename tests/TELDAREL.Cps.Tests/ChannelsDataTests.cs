@@ -53,7 +53,8 @@ namespace Ralmevik.TELDAREL.Cps.Tests
             var data = new ChannelsData();
             for (int i = 0; i < 300; i++)
                 data.CreateNew().ChanIndex = 9;
-            data.SortIndex();
+            // A counter that wraps at 255 never ends the loop; fail instead of hanging the run.
+            Assert.True(System.Threading.Tasks.Task.Run(data.SortIndex).Wait(10000));
             Assert.Equal(255, data.ChannelList[255].ChanIndex);
             Assert.Equal(43, data.ChannelList[299].ChanIndex);
         }
