@@ -16,10 +16,10 @@ namespace Ralmevik.TELDAREL.Cps.Tests
                 list.Items.Add(new ListViewItem("a") { Tag = "A" });
                 list.Items.Add(new ListViewItem("b") { Tag = "B" });
                 form.Show();
-                Assert.Equal(-1, list.GetSelecteIndex());
+                Assert.Equal(-1, list.GetSelectedIndex());
                 Assert.Null(list.GetSelectedTag<string>());
                 list.Items[1].Selected = true;
-                Assert.Equal(1, list.GetSelecteIndex());
+                Assert.Equal(1, list.GetSelectedIndex());
                 Assert.Equal("B", list.GetSelectedTag<string>());
             }
         }

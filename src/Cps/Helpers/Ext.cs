@@ -7,7 +7,7 @@ namespace Ralmevik.Cps.Helpers
         /// <summary>
         /// Returns -1 when nothing is selected, otherwise the first selected index.
         /// </summary>
-        public static int GetSelecteIndex(this ListView lv)
+        public static int GetSelectedIndex(this ListView lv)
         {
             if ( lv.SelectedIndices.Count == 0)
             {
@@ -17,7 +17,7 @@ namespace Ralmevik.Cps.Helpers
         }
         public static T GetSelectedTag<T>(this ListView lv) where T : class
         {
-            int index = lv.GetSelecteIndex();
+            int index = lv.GetSelectedIndex();
             if (index < 0)
             {
                 return default(T);
