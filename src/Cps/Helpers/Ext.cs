@@ -26,35 +26,35 @@ namespace Ralmevik.Cps.Helpers
         }        
 
 
-        public static int GetRowIndexAt(this DataGridView View, int mouseLocation_Y)
+        public static int GetRowIndexAt(this DataGridView view, int mouseLocation_Y)
         {
             // Negative means no row is on screen, so nothing can lie under the mouse.
-            if (View.FirstDisplayedScrollingRowIndex < 0) return -1;
+            if (view.FirstDisplayedScrollingRowIndex < 0) return -1;
 
-            if (View.ColumnHeadersVisible && mouseLocation_Y <= View.ColumnHeadersHeight) return -1;
+            if (view.ColumnHeadersVisible && mouseLocation_Y <= view.ColumnHeadersHeight) return -1;
 
-            int RowCount = View.FirstDisplayedScrollingRowIndex;
+            int rowIndex = view.FirstDisplayedScrollingRowIndex;
 
-            int DisplayedCount = View.DisplayedRowCount(true);
+            int DisplayedCount = view.DisplayedRowCount(true);
 
             // Hidden rows are skipped without advancing i, so the loop covers exactly
             // DisplayedCount visible rows; e.g. first row 3 hidden, 4 and 5 shown with count 2
             // checks rows 4 and 5.
             for (int i = 1; i <= DisplayedCount; )
             {
-                if (View.Rows[RowCount].Visible == false)
+                if (view.Rows[rowIndex].Visible == false)
                 {
-                    RowCount++;
+                    rowIndex++;
                     continue;
                 }
 
-                var r = View.GetRowDisplayRectangle(RowCount, true);
+                var r = view.GetRowDisplayRectangle(rowIndex, true);
 
                 // Top is inclusive and Bottom exclusive, so a boundary pixel maps to one row only.
-                if (r.Top <= mouseLocation_Y && mouseLocation_Y < r.Bottom) return RowCount;
+                if (r.Top <= mouseLocation_Y && mouseLocation_Y < r.Bottom) return rowIndex;
 
                 i++;
-                RowCount++;
+                rowIndex++;
             }
 
             return -1;
